@@ -1,0 +1,68 @@
+using UnityEngine;
+using BTD_Mod_Helper.Api;
+using Il2CppInterop.Runtime;
+using Il2CppAssets.Scripts.Models.TowerSets;
+using Il2CppSystem.Runtime.Remoting.Messaging;
+using Il2CppAssets.Scripts.Models;
+using Il2CppAssets.Scripts.Utils;
+using Il2CppAssets.Scripts.Unity;
+using Il2CppAssets.Scripts.Unity.UI_New;
+using Il2CppAssets.Scripts.Unity.UI_New.InGame;
+using Il2CppTMPro;
+using Il2CppSystem;
+using Il2CppAssets.Scripts.Models.GenericBehaviors;
+using Il2CppAssets.Scripts.Models.Towers;
+using Il2CppAssets.Scripts.Models.Towers.Behaviors;
+using Il2CppAssets.Scripts.Models.Towers.Behaviors.Abilities;
+using Il2CppAssets.Scripts.Models.Towers.Behaviors.Abilities.Behaviors;
+using Il2CppAssets.Scripts.Models.Towers.Behaviors.Attack;
+using Il2CppAssets.Scripts.Models.Towers.Filters;
+using Il2CppAssets.Scripts.Models.Towers.Mods;
+using Il2CppAssets.Scripts.Models.Towers.Projectiles;
+using Il2CppAssets.Scripts.Models.Towers.Projectiles.Behaviors;
+using Il2CppAssets.Scripts.Models.Towers.TowerFilters;
+using Il2CppAssets.Scripts.Models.Towers.Weapons;
+using Il2CppAssets.Scripts.Models.Towers.Weapons.Behaviors;
+using Il2CppAssets.Scripts.Models.Towers.Projectiles.Emissions;
+using Newtonsoft.Json;
+using BTD_Mod_Helper.Api.Achievements;
+using BTD_Mod_Helper.Api.Enums;
+using BTD_Mod_Helper.Api.Events;
+using BTD_Mod_Helper.Api.Helpers;
+using BTD_Mod_Helper.Api.ModOptions;
+using BTD_Mod_Helper.Extensions;
+using BTD_Mod_Helper.Keybinds;
+
+namespace BTD_Mod_Helper.Extensions;
+/// <summary>
+/// Builds an ActivateAbilityOnRoundStartModel around one AbilityModel.
+/// </summary>
+public static class CreateActivateAbilityOnRoundStartModelExt
+{
+    public static ActivateAbilityOnRoundStartModel Create() => new Args();
+
+    public class Args : ModelArgs<ActivateAbilityOnRoundStartModel>
+    {
+        /// <summary>
+        /// Null by default and handed to the constructor unchanged.
+        /// </summary>
+        public AbilityModel abilityModel { get; set; } = null;
+
+        /// <summary>
+        /// There are no post-construction overrides; OnCreate is the only extra step.
+        /// </summary>
+        public static implicit operator ActivateAbilityOnRoundStartModel(Args args)
+        {
+            var obj
+                = new ActivateAbilityOnRoundStartModel(args.name,
+                    args.abilityModel);
+            args.OnCreate(obj);
+            return obj;
+        }
+    }
+
+    /// <summary>
+    /// Same as the parameterless Create with caller-supplied Args.
+    /// </summary>
+    public static ActivateAbilityOnRoundStartModel Create(Args args) => (ActivateAbilityOnRoundStartModel)args;
+}

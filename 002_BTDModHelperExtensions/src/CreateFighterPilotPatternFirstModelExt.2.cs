@@ -1,0 +1,43 @@
+using Il2CppAssets.Scripts.Models.Towers.Behaviors.Attack.Behaviors;
+// ReSharper disable NakedBaseCallOrThisCall, ObjectCreationAsStatement, InconsistentNaming, CompareOfFloatsByEqualityOperator
+
+namespace BTD_Mod_Helper.Extensions;
+
+/// <summary>
+/// Builds FighterPilotPatternFirstModel objects; unset settings default to false or zero.
+/// </summary>
+public static class CreateFighterPilotPatternFirstModelExt
+{
+    public static FighterPilotPatternFirstModel Create()
+    {
+        return new Args();
+    }
+    
+    /// <summary>
+    /// The model comes from the implicit conversion in Args, which also runs the OnCreate hook.
+    /// </summary>
+    public static FighterPilotPatternFirstModel Create(Args args)
+    {
+        return args;
+    }
+    
+    public class Args : ModelArgs<FighterPilotPatternFirstModel>
+    {
+        public bool isSelectable { get; set; } = false;
+        public float offsetDistance { get; set; } = 0.0f;
+        public bool isOnSubTower { get; set; } = false;
+        
+        public static implicit operator FighterPilotPatternFirstModel(Args args)
+        {
+            // Both bools sit apart in the argument list, so reordering them would still compile
+            // but mix them up.
+            var model = new FighterPilotPatternFirstModel(
+                args.name, args.isSelectable, args.offsetDistance, args.isOnSubTower);
+            
+            // The hook runs last, after the constructor values are in place.
+            args.OnCreate(model);
+            
+            return model;
+        }
+    }
+}

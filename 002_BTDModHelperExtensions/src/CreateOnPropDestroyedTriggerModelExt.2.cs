@@ -1,0 +1,37 @@
+using Il2CppAssets.Scripts.Models.Entities.Events.Triggers;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppAssets.Scripts.Models.Entities.Events;
+using Il2CppAssets.Scripts.Models;
+namespace BTD_Mod_Helper.Extensions;
+
+/// <summary>
+/// Builds OnPropDestroyedTriggerModel definitions for a set of prop ids.
+/// </summary>
+public static class CreateOnPropDestroyedTriggerModelExt
+{
+    public static OnPropDestroyedTriggerModel Create() =>
+        new Args();
+
+    public static OnPropDestroyedTriggerModel Create(Args args) => args;
+
+    public class Args : ModelArgs<OnPropDestroyedTriggerModel>
+    {
+        /// <summary>
+        /// Null by default and passed to the constructor unchanged when no ids are supplied.
+        /// </summary>
+        public string[] propIds { get; init; } = null;
+        public int entityEventIndex { get; init; }
+
+        public static implicit operator OnPropDestroyedTriggerModel(Args args)
+        {
+            var model = new OnPropDestroyedTriggerModel(args.name, args.propIds);
+
+            // Zero counts as not given, so the model keeps the constructor's index.
+            if (args.entityEventIndex != 0) model.entityEventIndex = args.entityEventIndex;
+
+            // The hook runs after the index is applied.
+            args.OnCreate(model);
+            return model;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using Il2CppAssets.Scripts.Models.Entities.Events.Triggers;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppAssets.Scripts.Models.Entities.Events;
+using Il2CppAssets.Scripts.Models;
+namespace BTD_Mod_Helper.Extensions;
+
+/// <summary>
+/// Builds OnTowerAttackTriggerModel definitions for a set of tower ids.
+/// </summary>
+public static class CreateOnTowerAttackTriggerModelExt
+{
+    public static OnTowerAttackTriggerModel Create() =>
+        new Args();
+
+    public static OnTowerAttackTriggerModel Create(Args args) => args;
+
+    public class Args : ModelArgs<OnTowerAttackTriggerModel>
+    {
+        /// <summary>
+        /// Null by default and passed to the constructor unchanged when no ids are supplied.
+        /// </summary>
+        public string[] towerIds { get; init; } = null;
+        public int entityEventIndex { get; init; }
+
+        public static implicit operator OnTowerAttackTriggerModel(Args args)
+        {
+            var model = new OnTowerAttackTriggerModel(args.name, args.towerIds);
+
+            // Zero means not given and leaves the constructor's index.
+            if (args.entityEventIndex != 0) model.entityEventIndex = args.entityEventIndex;
+
+            // The hook runs after the index is applied.
+            args.OnCreate(model);
+            return model;
+        }
+    }
+}

@@ -1,0 +1,101 @@
+using BTD_Mod_Helper.Api.ModOptions;
+using BTD_Mod_Helper.Extensions;
+using BTD_Mod_Helper.Helpers;
+using BTD_Mod_Helper.UI;
+using Il2CppAssets.Scripts.Models.Bloons;
+using Il2CppAssets.Scripts.Models.Bloons.Behaviors;
+using Il2CppAssets.Scripts.Models.Effects;
+using Il2CppAssets.Scripts.Models.Map;
+using Il2CppAssets.Scripts.Models.Powers;
+using Il2CppAssets.Scripts.Models.Profile;
+using Il2CppAssets.Scripts.Models.Simulation;
+using Il2CppAssets.Scripts.Models.Simulation.Bloons;
+using Il2CppAssets.Scripts.Models.Simulation.Objects;
+using Il2CppAssets.Scripts.Models.Simulation.Upgrades;
+using Il2CppAssets.Scripts.Models.Simulation.GroupBloonGenerator;
+using Il2CppAssets.Scripts.Models.Simulation.SimulationBehaviors;
+using Il2CppAssets.Scripts.Models.Simulation.StatusEffects;
+using Il2CppAssets.Scripts.Models.Bloons.Behaviors.Actions;
+using Il2CppAssets.Scripts.Models.Entities.Spawner;
+using Il2CppAssets.Scripts.Models.Map.GroupBloonGenerator.Behaviors;
+using Il2CppAssets.Scripts.Models.Steam;
+using Il2CppAssets.Scripts.Models.Store;
+using Il2CppAssets.Scripts.Models.TowerSets;
+using Il2CppAssets.Scripts.Models.Towers;
+using Il2CppAssets.Scripts.Models.Towers.Behaviors;
+using Il2CppAssets.Scripts.Models.Towers.Behaviors.Abilities;
+using Il2CppAssets.Scripts.Models.Towers.Behaviors.Abilities.Behaviors;
+using Il2CppAssets.Scripts.Models.Towers.Behaviors.Abilities.Upgrades;
+using Il2CppAssets.Scripts.Models.Towers.Behaviors.Attack;
+using Il2CppAssets.Scripts.Models.Towers.Behaviors.Attack.Behaviors;
+using Il2CppAssets.Scripts.Models.Towers.Behaviors.Emissions;
+using Il2CppAssets.Scripts.Models.Towers.Behaviors.Filters;
+using Il2CppAssets.Scripts.Models.Towers.Behaviors.Lighting;
+using Il2CppAssets.Scripts.Models.Towers.Behaviors.Towers.Mods;
+using Il2CppAssets.Scripts.Models.Towers.Behaviors.Upgrades;
+using Il2CppAssets.Scripts.Models.Towers.Emissions;
+using Il2CppAssets.Scripts.Models.Towers.Mods;
+using Il2CppAssets.Scripts.Models.Towers.Pets;
+using Il2CppAssets.Scripts.Models.Towers.Projectiles;
+using Il2CppAssets.Scripts.Models.Towers.Projectiles.Behaviors;
+using Il2CppAssets.Scripts.Models.Usable;
+using Il2CppAssets.Scripts.Models.Unity;
+using Il2CppAssets.Scripts.Unity;
+using Il2CppAssets.Scripts.Simulation.Track;
+using Il2CppAssets.Scripts.Simulation.Towers;
+using Il2CppAssets.Scripts.Simulation.Towers.Behaviors;
+using Il2CppAssets.Scripts.Unity.Bridge;
+using Il2CppAssets.Scripts.Unity.Map;
+using Il2CppAssets.Scripts.Models.Towers.Behaviors.Emissions;
+using Il2CppNinjaKiwi.Common.ResourceUtils;
+
+namespace BTD_Mod_Helper.Extensions;
+
+/// <summary>
+/// Builds a SpawnZombieOnBloonDestroyedModel from a mana cost, a projectile and optional emission
+/// and collision settings.
+/// </summary>
+public static class CreateSpawnZombieOnBloonDestroyedModelExt
+{
+    
+    /// <summary>
+    /// Converts a fresh Args, so the projectile and the emission are both null.
+    /// </summary>
+    public static SpawnZombieOnBloonDestroyedModel Create()
+    {
+        return new Args();
+    }
+    
+    public static SpawnZombieOnBloonDestroyedModel Create(Args args)
+    {
+        return args;
+    }
+
+    public class Args : ModelArgs<SpawnZombieOnBloonDestroyedModel>
+    {
+        
+        public int graveyardManaCost { get; set; }
+        
+        public ProjectileModel zombieProjectile { get; set; } = null;
+        
+        public SingleEmissionModel singleEmissionModel { get; set; } = null;
+        
+        public int collisionPass { get; set; }
+
+        public static implicit operator SpawnZombieOnBloonDestroyedModel(Args args)
+        {
+            // Only the name, the cost and the projectile go through the constructor; the other
+            // options are applied afterwards.
+            var model =  new SpawnZombieOnBloonDestroyedModel(args.name, args.graveyardManaCost, args.zombieProjectile);
+            // The emission is assigned only when it is non-null, so null leaves the constructor's
+            // value.
+            if (args.singleEmissionModel != null) model.singleEmissionModel = args.singleEmissionModel;
+            // collisionPass is copied only when it is non-zero, so 0 cannot override the
+            // constructor's value.
+            if (args.collisionPass != 0)model.collisionPass = args.collisionPass;
+            // The hook runs after the optional fields are applied.
+            args.OnCreate(model);
+            return model;
+        }
+    }
+}

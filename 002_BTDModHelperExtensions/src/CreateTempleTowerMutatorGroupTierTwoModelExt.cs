@@ -1,0 +1,42 @@
+using Il2CppAssets.Scripts.Models.TowerSets;
+using Il2CppAssets.Scripts.Models.Towers.Behaviors;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppAssets.Scripts.Models.Towers.Mutators;
+
+namespace BTD_Mod_Helper.Extensions;
+/// <summary>
+/// Builds the tier-two group model; same fields and defaults as the plain group builder.
+/// </summary>
+public static class CreateTempleTowerMutatorGroupTierTwoModelExt
+{
+    public static TempleTowerMutatorGroupTierTwoModel Create() => new Args();
+    
+    public static TempleTowerMutatorGroupTierTwoModel Create(Args args)
+    {
+        TempleTowerMutatorGroupTierTwoModel result = args;
+
+        return result;
+    }
+
+    public class Args : ModelArgs<TempleTowerMutatorGroupTierTwoModel>
+    {
+        public static implicit operator TempleTowerMutatorGroupTierTwoModel(Args args)
+        {
+            var model = new TempleTowerMutatorGroupTierTwoModel(
+                name: args.name,
+                mutators: args.mutators,
+                cost: args.cost,
+                towerSet: args.towerSet
+            );
+            args.OnCreate(model);
+            return model;
+        }
+
+        public int cost { get; set; } = 0;
+        public TowerSet towerSet { get; set; } = TowerSet.None;
+        /// <summary>
+        /// Null unless set; the managed array goes straight to the constructor.
+        /// </summary>
+        public TowerMutatorModel[] mutators { get; set; } = null;
+    }
+}
