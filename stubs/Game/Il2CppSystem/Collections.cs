@@ -1,0 +1,9 @@
+// Stand-in of the game runtime's collection types (Il2CppSystem.Collections.Generic).
+namespace Il2CppSystem.Collections.Generic
+{
+    public class List<T> : System.Collections.Generic.List<T>
+    {
+        public List() { }
+        public List(System.Collections.Generic.IEnumerable<T> items) : base(items) { }
+    }
+}
