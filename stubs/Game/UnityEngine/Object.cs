@@ -1,4 +1,6 @@
 // Stand-in of the engine's (UnityEngine) base object types; the game's engine can't run here.
+using System.Reflection;
+
 namespace UnityEngine
 {
     /// <summary>Base of every engine object.</summary>
@@ -10,6 +12,10 @@ namespace UnityEngine
     /// <summary>A part attached to a game object.</summary>
     public partial class Component : Object
     {
+        /// <summary>Calls the named method (e.g. Awake, Update) on this component, as the engine does.</summary>
+        public void SendMessage(string methodName) =>
+            GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+                ?.Invoke(this, null);
     }
 
     /// <summary>A component whose Awake and Update the engine (here: the host) calls.</summary>
