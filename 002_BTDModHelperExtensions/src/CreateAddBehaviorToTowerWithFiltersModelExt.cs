@@ -5,6 +5,9 @@
  * the new model.
  */
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppAssets.Scripts.Models.Towers;
+using Il2CppAssets.Scripts.Models.Towers.Behaviors;
+using Il2CppAssets.Scripts.Models.Towers.TowerFilters;
 
 namespace BTD_Mod_Helper.Extensions;
 

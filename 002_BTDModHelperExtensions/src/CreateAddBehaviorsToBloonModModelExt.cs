@@ -3,6 +3,8 @@
  * array to its constructor. OnCreate is then called on the new model.
  */
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppAssets.Scripts.Models.Bloons;
+using Il2CppAssets.Scripts.Models.Gameplay.Mods;
 
 namespace BTD_Mod_Helper.Extensions;
 

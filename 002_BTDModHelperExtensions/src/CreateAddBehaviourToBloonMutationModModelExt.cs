@@ -3,6 +3,8 @@
  * overloads convert an Args through the implicit operator, which constructs the model and calls
  * OnCreate.
  */
+using Il2CppAssets.Scripts.Models.Gameplay.Mods;
+
 namespace BTD_Mod_Helper.Extensions;
 
 public static class CreateAddBehaviourToBloonMutationModModelExt

@@ -5,6 +5,10 @@
  * collisionPass, but only those left non-default. OnCreate runs after both stages.
  */
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppAssets.Scripts.Models.Towers;
+using Il2CppAssets.Scripts.Models.Towers.Projectiles.Behaviors;
+using Il2CppAssets.Scripts.Models.Towers.Weapons;
+using Il2CppNinjaKiwi.Common.ResourceUtils;
 
 namespace BTD_Mod_Helper.Extensions;
 

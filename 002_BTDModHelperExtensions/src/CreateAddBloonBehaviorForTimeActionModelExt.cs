@@ -2,6 +2,10 @@
  * Builds an AddBloonBehaviorForTimeActionModel from an action id, a bloon behavior and a time. It
  * applies the mutator afterwards only when one is given, then calls OnCreate.
  */
+using Il2CppAssets.Scripts.Models.Bloons;
+using Il2CppAssets.Scripts.Models.Bloons.Behaviors;
+using Il2CppAssets.Scripts.Models.Towers.Projectiles.Behaviors;
+
 namespace BTD_Mod_Helper.Extensions;
 
 public static class CreateAddBloonBehaviorForTimeActionModelExt

@@ -3,6 +3,8 @@
  * constructor, then calls OnCreate.
  */
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppAssets.Scripts.Data.Legends;
+using Il2CppAssets.Scripts.Models.Gameplay.Mods;
 
 namespace BTD_Mod_Helper.Extensions;
 

@@ -4,6 +4,9 @@
  * lifespanFrames, _mutator and collisionPass only when each is non-default, and calls OnCreate
  * last.
  */
+using Il2CppAssets.Scripts.Models.Towers.Filters;
+using Il2CppAssets.Scripts.Models.Towers.Projectiles.Behaviors;
+
 namespace BTD_Mod_Helper.Extensions;
 
 public static class CreateAddBonusDamagePerHitToBloonModelExt

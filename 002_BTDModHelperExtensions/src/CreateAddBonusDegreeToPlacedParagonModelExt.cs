@@ -4,6 +4,8 @@
  * afterwards only when non-default, and then OnCreate runs.
  */
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppAssets.Scripts.Models.SimulationBehaviors;
+using Il2CppAssets.Scripts.Models.TowerSets;
 
 namespace BTD_Mod_Helper.Extensions;
 

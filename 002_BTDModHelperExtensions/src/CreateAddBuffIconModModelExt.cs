@@ -3,6 +3,8 @@
  * overloads go through the implicit operator, which passes those values to the constructor and
  * calls OnCreate.
  */
+using Il2CppAssets.Scripts.Models.Towers.Mods;
+
 namespace BTD_Mod_Helper.Extensions;
 
 public static class CreateAddBuffIconModModelExt

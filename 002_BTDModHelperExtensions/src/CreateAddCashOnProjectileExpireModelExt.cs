@@ -2,6 +2,9 @@
  * Builds an AddCashOnProjectileExpireModel from a cash amount, a text asset reference and a text
  * lifespan. collisionPass is applied only when non-zero, then OnCreate runs on the finished model.
  */
+using Il2CppAssets.Scripts.Models.Towers.Projectiles.Behaviors;
+using Il2CppNinjaKiwi.Common.ResourceUtils;
+
 namespace BTD_Mod_Helper.Extensions;
 
 public static class CreateAddCashOnProjectileExpireModelExt

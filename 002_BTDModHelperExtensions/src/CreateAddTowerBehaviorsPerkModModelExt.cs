@@ -10,8 +10,6 @@ using Il2CppAssets.Scripts.Models.Towers;
 using Il2CppAssets.Scripts.Models.Towers.Mutators;
 using Il2CppAssets.Scripts.Models.TowerSets;
 using Il2CppAssets.Scripts.Unity;
-using Il2CppAssets.Scripts.Unity.Display;
-using Il2CppAssets.Scripts.Unity.UI_New.InGame.StoreMenu;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 

@@ -15,7 +15,6 @@ using Il2CppAssets.Scripts.Models.GenericBehaviors;
 using Il2CppAssets.Scripts.Models.Map.Spawners;
 using Il2CppAssets.Scripts.Models.Physics;
 using Il2CppAssets.Scripts.Models.Rounds;
-using Il2CppAssets.Scripts.Models.Store;
 using Il2CppAssets.Scripts.Models.Towers;
 using Il2CppAssets.Scripts.Models.Towers.Behaviors;
 
@@ -29,11 +28,9 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppNinjaKiwi.Common.ResourceUtils;
 using Il2Cpp;
 using Il2CppAssets.Scripts.Models.Gameplay.Mods;
-using Il2CppNinjaKiwi.LiNK;
 using Il2CppAssets.Scripts.Data.Legends;
 using UnityEngine;
 using Il2CppAssets.Scripts.Models.Map;
-using static Il2CppAssets.Scripts.Models.Towers.Mods.ChangeTowerModifiers;
 #nullable enable
 
 namespace BTD_Mod_Helper.Extensions;

@@ -4,6 +4,7 @@
  * model and passes it to OnCreate.
  */
 using Il2CppAssets.Scripts.Models.Bloons.Mod;
+using Il2CppAssets.Scripts.Models.Gameplay.Mods;
 
 namespace BTD_Mod_Helper.Extensions;
 

@@ -79,6 +79,8 @@ public static class CreateChilledModelExt
         public EffectModel pierceEffect { get; set; } = null!;
         /// <inheritdoc cref="ChilledModel.lifespanFrames"/>
         public int lifespanFrames { get; set; } = 0;
+        /// <inheritdoc cref="ChilledModel.slowMutator"/>
+        public ChilledModel.SlowMutator slowMutator { get; set; } = null!;
         /// <inheritdoc cref="ChilledModel.Lifespan"/>
         public float Lifespan { get; set; } = 0;
         /// <inheritdoc cref="ChilledModel.overlayType"/>
@@ -110,6 +112,8 @@ public static class CreateChilledModelExt
             // so zero frames cannot be imposed through Args.
             if (args.lifespanFrames != 0)
                 model.lifespanFrames = args.lifespanFrames;
+            if (args.slowMutator != null)
+                model.slowMutator = args.slowMutator;
             // Lifespan is written after lifespanFrames, so when both are non-zero, this assignment
             // is the later of the two.
             if (args.Lifespan != 0)

@@ -3,7 +3,6 @@
  * and a sound to one constructor, then running the shared post-creation hook.
  */
 using Il2CppAssets.Scripts.Models.Audio;
-using Il2CppAssets.Scripts.Models.CorvusSpells.OnEnd;
 using Il2CppAssets.Scripts.Models.Effects;
 using Il2CppAssets.Scripts.Simulation.Corvus.TowerManager;
 

@@ -12,7 +12,6 @@ using Il2CppAssets.Scripts.Models.Towers.Weapons;
 using Il2CppAssets.Scripts.Models.Effects;
 using Il2CppAssets.Scripts.Unity;
 using Il2CppAssets.Scripts.Models.Map.Actions;
-using Il2CppAssets.Scripts.Utils;
 
 namespace BTD_Mod_Helper.Extensions;
 

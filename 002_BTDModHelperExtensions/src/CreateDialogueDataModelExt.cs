@@ -5,28 +5,20 @@
  * calling the OnCreate hook from ModelArgs. The List type here is the Il2Cpp generic list imported
  * from Il2CppSystem.Collections.Generic, not the .NET one, so callers must supply that type.
  */
-using BTD_Mod_Helper.Api.Components;
 using Il2CppAssets.Scripts.Data.Quests;
 using Il2CppAssets.Scripts.Models;
-using Il2CppAssets.Scripts.Models.Creeps;
 using Il2CppAssets.Scripts.Models.Effects;
 using Il2CppAssets.Scripts.Models.GenericBehaviors;
-using Il2CppAssets.Scripts.Models.Profile;
 using Il2CppAssets.Scripts.Models.Props.Behaviors;
-using Il2CppAssets.Scripts.Models.ServerEvents;
 using Il2CppAssets.Scripts.Models.SimulationBehaviors;
 using Il2CppAssets.Scripts.Models.Towers;
 using Il2CppAssets.Scripts.Models.Towers.Behaviors;
 using Il2CppAssets.Scripts.Models.Towers.Filters;
 using Il2CppAssets.Scripts.Models.Towers.Mods;
-using Il2CppAssets.Scripts.Models.Towers.Mods.AreaOfEffect;
 using Il2CppAssets.Scripts.Models.Towers.Pets;
 using Il2CppAssets.Scripts.Models.Towers.Projectiles;
 using Il2CppAssets.Scripts.Models.Towers.Projectiles.Behaviors;
 using Il2CppAssets.Scripts.Models.Towers.TowerFilters;
-using Il2CppAssets.Scripts.Models.Towers.Unlocking;
-using Il2CppAssets.Scripts.Models.Traverse;
-using Il2CppAssets.Scripts.Models.Unlocking;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppNinjaKiwi.Common.ResourceUtils;
 using Il2CppSystem.Collections.Generic;

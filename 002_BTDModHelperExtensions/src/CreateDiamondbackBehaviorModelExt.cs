@@ -5,7 +5,6 @@
  * afterwards only when it is true, then calls the inherited OnCreate hook on the finished model.
  */
 using Il2CppAssets.Scripts.Models.Bloons.Behaviors;
-using Il2CppAssets.Scripts.Models.Profile;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppNinjaKiwi.Common.ResourceUtils;
 using System.Runtime.CompilerServices;

@@ -6,7 +6,6 @@
  * fixes which value goes where.
  */
 using Il2CppAssets.Scripts.Models.Bloons.Behaviors;
-using Il2CppAssets.Scripts.Models.Profile;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System.Runtime.CompilerServices;
 

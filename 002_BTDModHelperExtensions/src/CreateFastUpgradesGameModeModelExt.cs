@@ -2,7 +2,6 @@
  * Builds a FastUpgradesGameModeModel from a max tier and an upgrade mode type, then runs OnCreate.
  * Unlike the other models here, its constructor takes no name.
  */
-using Il2CppAssets.Scripts.Data.Behaviors.Resources;
 using Il2CppAssets.Scripts.Models.SimulationBehaviors;
 
 namespace BTD_Mod_Helper.Extensions;

@@ -5,7 +5,6 @@
  */
 using BTD_Mod_Helper.Extensions;
 using Il2CppAssets.Scripts.Models.TowerSets;
-using Il2CppAssets.Scripts.Utils;
 
 #pragma warning disable CS8618
 

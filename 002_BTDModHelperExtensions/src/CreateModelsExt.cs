@@ -1,6 +1,5 @@
 using Il2CppAssets.Scripts.Data;
 using Il2CppAssets.Scripts.Models;
-using Il2CppAssets.Scripts.Models.Marketplace;
 using Il2CppAssets.Scripts.Models.Towers;
 using Il2CppAssets.Scripts.Models.Towers.Behaviors;
 using Il2CppAssets.Scripts.Models.Towers.Projectiles;
@@ -12,9 +11,6 @@ using Il2CppAssets.Scripts.Simulation.SMath;
 using Il2CppNinjaKiwi.Common.ResourceUtils;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppAssets.Scripts.Models.TowerSets;
-using Il2CppAssets.Scripts.Unity.Bridge;
-using Il2CppAssets.Scripts.Unity.Towers;
-using Il2CppAssets.Scripts.Unity.Towers.Behaviors;
 using Il2CppAssets.Scripts.Models.Rounds;
 using Il2CppAssets.Scripts.Models.Map;
 using Il2CppAssets.Scripts.Models.Bloons;
@@ -22,7 +18,6 @@ using Il2CppAssets.Scripts.Models.Towers.Behaviors.Attack.Behaviors;
 using Il2CppAssets.Scripts.Models.Towers.Behaviors.Emissions;
 using Il2CppAssets.Scripts.Models.Entities.Events;
 using Il2CppAssets.Scripts.Models.Entities.Events.Actions;
-using Il2CppAssets.Scripts.Simulation.Towers.Behaviors.Attack.EmissionsModels;
 using Il2CppAssets.Scripts.Models.Towers.Behaviors.Attack;
 using Il2CppAssets.Scripts.Unity.Behaviors.Events;
 using Il2CppAssets.Scripts.Models.Towers.Behaviors.Abilities;
@@ -32,10 +27,7 @@ using Il2CppAssets.Scripts.Models.GenericBehaviors;
 using Il2CppAssets.Scripts.Models.Powers;
 using Il2CppAssets.Scripts.Models.Audio;
 using Il2CppAssets.Scripts.Unity;
-using Il2CppSource.Rules;
-using Il2CppSource.Models;
 using Il2CppNinjaKiwi.Common;
-using BTD_Mod_Helper.Api.Rounds;
 
 namespace BTD_Mod_Helper.Extensions;
 
@@ -144,11 +136,12 @@ public static class CreateCreateEffectWhileAttackingModelExt
         args;
     public class Args : ModelArgs<CreateEffectWhileAttackingModel>
     {
+        public float delayUntilExitEffect { get; set; } = 0;
         public EffectModel effectModel { get; set; } = null;
         public EffectModel exitEffectModel { get; set; } = null;
         public static implicit operator CreateEffectWhileAttackingModel(Args args)
         {
-            var model = new CreateEffectWhileAttackingModel(args.name, args.effectModel, args.exitEffectModel);
+            var model = new CreateEffectWhileAttackingModel(args.name, args.delayUntilExitEffect, args.effectModel, args.exitEffectModel);
             args.OnCreate(model);
             return model;
         }
@@ -263,14 +256,14 @@ public static class CreateCreateLightningEffectModelExt
     public class Args : ModelArgs<CreateLightningEffectModel>
     {
         public float lifeSpan { get; set; } = 0;
-        public PrefabReference[] displayPaths { get; set; } = null;
-        public float[] displayLengths { get; set; } = null;
+        public PrefabReference[] displayPaths { get; set; } = new PrefabReference[9];
+        public float[] displayLengths { get; set; } = new float[9];
         public int collisionPass { get; set; } = 0;
         public static implicit operator CreateLightningEffectModel(Args args)
         {
             // All nine slots of displayPaths and displayLengths are read by index before any null
-            // check, so both arrays must be set and hold at least nine entries. Leaving either at
-            // its null default throws here, and a shorter array throws an index error.
+            // check, so both arrays must hold at least nine entries; they default to nine empty
+            // slots. A null array throws here, and a shorter array throws an index error.
             var model = new CreateLightningEffectModel(args.name, args.lifeSpan,
                 args.displayPaths[0], args.displayLengths[0],
                 args.displayPaths[1], args.displayLengths[1],

@@ -6,7 +6,6 @@
  * and managed arrays are cast to the Il2Cpp array types the model uses.
  */
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppAssets.Scripts.Data.MapEditor;
 using Il2CppAssets.Scripts.Models;
 using Il2CppAssets.Scripts.Models.GenericBehaviors;
 using Il2CppAssets.Scripts.Models.Map;

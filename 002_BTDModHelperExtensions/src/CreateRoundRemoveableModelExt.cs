@@ -4,7 +4,6 @@ using Il2CppAssets.Scripts.Models.Map;
 using Il2CppAssets.Scripts.Simulation.SMath;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppNinjaKiwi.Common.ResourceUtils;
-using Il2CppSystem.Linq.Expressions;
 using System;
 namespace BTD_Mod_Helper.Extensions;
 /// <summary>

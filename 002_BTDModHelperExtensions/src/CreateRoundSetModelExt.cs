@@ -1,6 +1,5 @@
 using Il2CppAssets.Scripts.Models.Rounds;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppSystem.Linq.Expressions;
 namespace BTD_Mod_Helper.Extensions;
 /// <summary>
 /// Builds a RoundSetModel from its rounds and the name of a linked income set.

@@ -1,6 +1,5 @@
 using Il2CppAssets.Scripts.Models.Map.Spawners;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppSystem.Linq.Expressions;
 namespace BTD_Mod_Helper.Extensions;
 /// <summary>
 /// Builds a RuleSplitterModel from its paths and an overridden boss path.

@@ -1,7 +1,6 @@
 using Il2CppAssets.Scripts.Models.Bloons.Behaviors;
 using Il2CppAssets.Scripts.Models.SimulationBehaviors;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppSystem.Linq.Expressions;
 namespace BTD_Mod_Helper.Extensions;
 /// <summary>
 /// Builds a RushChallengeManagerModel; its constructor takes no name, so the name is applied

@@ -1,6 +1,5 @@
 using Il2CppAssets.Scripts.Models.Towers.Projectiles.Behaviors;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppSystem.Linq.Expressions;
 namespace BTD_Mod_Helper.Extensions;
 /// <summary>
 /// Builds a SaudaAfflictionDamageModifierModel from the tag strings and bonuses for levels 7, 11

@@ -1,5 +1,4 @@
 using Il2CppAssets.Scripts.Models.Towers.Behaviors;
-using Il2CppSystem.Linq.Expressions;
 namespace BTD_Mod_Helper.Extensions;
 /// <summary>
 /// Builds a SavedSubTowerModel; the name is its only setting.

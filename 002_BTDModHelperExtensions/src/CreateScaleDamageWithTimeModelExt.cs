@@ -1,6 +1,5 @@
 using Il2CppAssets.Scripts.Models.Towers.Projectiles.Behaviors;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppSystem.Linq.Expressions;
 namespace BTD_Mod_Helper.Extensions;
 /// <summary>
 /// Builds a ScaleDamageWithTimeModel from a base damage, a growth per second and a maximum.

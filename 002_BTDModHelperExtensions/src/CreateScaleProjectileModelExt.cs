@@ -1,7 +1,6 @@
 using Il2CppAssets.Scripts.Models.Towers.Projectiles.Behaviors;
 using Il2CppAssets.Scripts.Simulation.Towers.Projectiles.Behaviors;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppSystem.Linq.Expressions;
 namespace BTD_Mod_Helper.Extensions;
 /// <summary>
 /// Builds a ScaleProjectileModel from a float sample array.

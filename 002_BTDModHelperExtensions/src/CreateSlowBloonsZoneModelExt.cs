@@ -11,7 +11,6 @@ using global::Il2CppAssets.Scripts.Simulation.Objects;
 using Il2CppAssets.Scripts.Models.Towers.Behaviors;
 using Il2CppAssets.Scripts.Models.Towers.Behaviors.Abilities;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using MelonLoader;
 using LibModel = Il2CppAssets.Scripts.Models;
 using LibUnity = UnityEngine;
 using LibSystem = global::Il2CppSystem;

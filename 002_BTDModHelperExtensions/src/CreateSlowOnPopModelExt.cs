@@ -8,13 +8,10 @@ using global::Il2CppAssets.Scripts.Models.Map;
 using global::Il2CppAssets.Scripts.Simulation.Objects;
 using Il2CppAssets.Scripts.Models.Towers.Behaviors;
 using Il2CppAssets.Scripts.Models.Towers.Projectiles.Behaviors;
-using Il2CppAssets.Scripts.Models.Towers.Projectiles.Emissions;
 using Il2CppAssets.Scripts.Models.Towers.Upgrades;
 using Il2CppAssets.Scripts.Models.TowerSets;
-using Il2CppAssets.Scripts.Utils;
 using Il2CppAssets.Scripts.Simulation.Towers.Projectiles.Behaviors;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using MelonLoader;
 using UnityEngine;
 using Il2CppAssets.Scripts.Models.Effects;
 

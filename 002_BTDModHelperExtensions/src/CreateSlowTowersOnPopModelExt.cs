@@ -6,6 +6,7 @@
  */
 using Il2CppArgs = Il2CppAssets.Scripts.Models.Bloons.Behaviors.SlowTowersOnPopModel;
 using Il2CppModel = Il2CppAssets.Scripts.Models.Bloons.Behaviors.SlowTowersOnPopModel;
+using Il2CppAssets.Scripts;
 
 
 namespace BTD_Mod_Helper.Extensions;

@@ -8,6 +8,11 @@
  */
 using Il2CppArgs = Il2CppAssets.Scripts.Models.Towers.Behaviors.Abilities.Behaviors.SniperAmmoSwapBehaviorModel;
 using Il2CppModel = Il2CppAssets.Scripts.Models.Towers.Behaviors.Abilities.Behaviors.SniperAmmoSwapBehaviorModel;
+using Il2Cpp;
+using Il2CppAssets.Scripts.Models.Effects;
+using Il2CppAssets.Scripts.Models.Towers;
+using Il2CppAssets.Scripts.Models.Towers.Projectiles;
+using Il2CppNinjaKiwi.Common.ResourceUtils;
 
 
 namespace BTD_Mod_Helper.Extensions;

@@ -5,6 +5,7 @@
  */
 using Il2CppArgs = Il2CppAssets.Scripts.Models.Towers.Projectiles.Behaviors.SniperParagonAbilityProjectileBehaviorModel;
 using Il2CppModel = Il2CppAssets.Scripts.Models.Towers.Projectiles.Behaviors.SniperParagonAbilityProjectileBehaviorModel;
+using Il2Cpp;
 
 
 namespace BTD_Mod_Helper.Extensions;

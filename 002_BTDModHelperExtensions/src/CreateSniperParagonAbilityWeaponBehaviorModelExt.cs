@@ -6,6 +6,8 @@
  */
 using Il2CppArgs = Il2CppAssets.Scripts.Models.Towers.Weapons.Behaviors.SniperParagonAbilityWeaponBehaviorModel;
 using Il2CppModel = Il2CppAssets.Scripts.Models.Towers.Weapons.Behaviors.SniperParagonAbilityWeaponBehaviorModel;
+using Il2CppAssets.Scripts.Models.Audio;
+using Il2CppAssets.Scripts.Models.Towers.Projectiles.Behaviors;
 
 
 namespace BTD_Mod_Helper.Extensions;

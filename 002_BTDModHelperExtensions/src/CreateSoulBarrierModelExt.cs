@@ -7,6 +7,9 @@
 using Il2CppArgs = Il2CppAssets.Scripts.Models.CorvusSpells.SoulBarrierModel;
 using Il2CppModel = Il2CppAssets.Scripts.Models.CorvusSpells.SoulBarrierModel;
 using CorvusSpellType = Il2CppAssets.Scripts.Simulation.Corvus.TowerManager.CorvusSpellType;
+using Il2CppAssets.Scripts.Models.Audio;
+using Il2CppAssets.Scripts.Models.Effects;
+using Il2CppNinjaKiwi.Common.ResourceUtils;
 
 
 namespace BTD_Mod_Helper.Extensions;

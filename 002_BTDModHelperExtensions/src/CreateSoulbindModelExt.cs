@@ -4,6 +4,8 @@
  */
 using Il2CppArgs = Il2CppAssets.Scripts.Models.Towers.Behaviors.Abilities.Behaviors.SoulbindModel;
 using Il2CppModel = Il2CppAssets.Scripts.Models.Towers.Behaviors.Abilities.Behaviors.SoulbindModel;
+using Il2CppAssets.Scripts.Models.Effects;
+using Il2CppNinjaKiwi.Common.ResourceUtils;
 
 
 namespace BTD_Mod_Helper.Extensions;

@@ -5,6 +5,7 @@
  */
 using Il2CppArgs = Il2CppAssets.Scripts.Models.Audio.SoundModel;
 using Il2CppModel = Il2CppAssets.Scripts.Models.Audio.SoundModel;
+using Il2CppNinjaKiwi.Common.ResourceUtils;
 
 
 namespace BTD_Mod_Helper.Extensions;

@@ -8,7 +8,6 @@
  * can yield several towers.
  */
 using System;
-using BTD_Mod_Helper.Api.Enums;
 using Il2CppAssets.Scripts.Models;
 using Il2CppAssets.Scripts.Models.Map;
 using Il2CppAssets.Scripts.Models.TowerSets;

@@ -3,6 +3,7 @@
  * that the constructor runs before OnCreate.
  */
 using Il2CppAssets.Scripts.Models.Towers.Mods;
+using Il2CppAssets.Scripts.Models.Gameplay.Mods;
 
 namespace BTD_Mod_Helper.Extensions;
 

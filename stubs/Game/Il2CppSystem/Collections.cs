@@ -7,3 +7,18 @@ namespace Il2CppSystem.Collections.Generic
         public List(System.Collections.Generic.IEnumerable<T> items) : base(items) { }
     }
 }
+
+namespace Il2CppSystem.Collections.Generic
+{
+    public class HashSet<T> : System.Collections.Generic.HashSet<T>
+    {
+    }
+
+    public class Dictionary<TKey, TValue> : System.Collections.Generic.Dictionary<TKey, TValue>
+    {
+    }
+
+    public class KeyValuePair<TKey, TValue>
+    {
+    }
+}
