@@ -104,8 +104,9 @@ namespace PriroTiaDelegates.Tests
             Assert.False(c.Game.towers[0].IsAttackingDisabled);
             Assert.True(c.Game.towers[1].IsAttackingDisabled);
 
+            c.Game.towers[1].IsAttackingDisabled = false;
             c.Run("sleep_random_tower");
-            Assert.Single(c.Game.towers, t => !t.IsAttackingDisabled);
+            Assert.Single(c.Game.towers, t => t.IsAttackingDisabled);
         }
 
         [Fact]
