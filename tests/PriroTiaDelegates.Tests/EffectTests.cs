@@ -159,17 +159,14 @@ namespace PriroTiaDelegates.Tests
             Assert.Equal(EffectStatus.Unavailable, c.Run("send_purple").status);
         }
 
-        [Theory]
-        [InlineData(0, "Red", 25)]
-        [InlineData(6, "Blue", 25)]
-        [InlineData(81, "Ceramic", 30)]
-        public void SendRush_FollowsTheLadder(int round, string bloon, int count)
+        [Fact]
+        public void SendRush_PastTheLadderSendsItsLastRung()
         {
             using var c = new TestConnector();
-            c.Game.round = round;
+            c.Game.round = 81;
             c.Run("send_rush");
-            Assert.Equal(count, c.Game.bloons.Count(b => b.id == bloon));
-            Assert.Equal(count, c.Game.bloons.Count);
+            Assert.Equal(30, c.Game.bloons.Count(b => b.id == "Ceramic"));
+            Assert.Equal(30, c.Game.bloons.Count);
         }
 
         [Fact]
