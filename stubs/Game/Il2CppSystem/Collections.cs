@@ -6,10 +6,7 @@ namespace Il2CppSystem.Collections.Generic
         public List() { }
         public List(System.Collections.Generic.IEnumerable<T> items) : base(items) { }
     }
-}
 
-namespace Il2CppSystem.Collections.Generic
-{
     public class HashSet<T> : System.Collections.Generic.HashSet<T>
     {
     }
