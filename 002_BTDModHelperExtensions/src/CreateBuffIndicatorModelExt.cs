@@ -26,9 +26,9 @@ public static class CreateBuffIndicatorModelExt
                 args.maxStackSize, args.onlyShowBuffIfMutated, args.dontShowX);
             // stackable is not a constructor argument and is set only when true.
             if (args.stackable) newModel.stackable = args.stackable;
-            // _fullName defaults to an empty string, not null, so this assignment runs unless the
-            // caller sets it to null.
-            if (args._fullName != null) newModel._fullName = args._fullName;
+            // _fullName defaults to an empty string, so this assignment runs only when the
+            // caller sets a non-empty value.
+            if (!string.IsNullOrEmpty(args._fullName)) newModel._fullName = args._fullName;
             args.OnCreate(newModel);
             return newModel;
         }
