@@ -31,17 +31,22 @@ public static class CreateCreateLightningEffectModelExt
 		public float[] displayLengths { get; set; } = null;
 		public int collisionPass { get; set; } = 0;
 
+		private static T At<T>(T[] array, int index)
+		{
+			return array != null && index < array.Length ? array[index] : default(T);
+		}
+
 		public static implicit operator CreateLightningEffectModel(Args args)
 		{
-			// Entries 0 through 8 of both arrays are read here, so each array must hold at least
-			// nine elements. displayPaths[i] is paired with displayLengths[i].
+			// Entries 0 through 8 of both arrays are read here; missing entries are passed as
+			// default values. displayPaths[i] is paired with displayLengths[i].
 			var model = new CreateLightningEffectModel(args.name, args.lifeSpan,
-				args.displayPaths[0], args.displayLengths[0], args.displayPaths[1],
-				args.displayLengths[1], args.displayPaths[2], args.displayLengths[2],
-				args.displayPaths[3], args.displayLengths[3], args.displayPaths[4],
-				args.displayLengths[4], args.displayPaths[5], args.displayLengths[5],
-				args.displayPaths[6], args.displayLengths[6], args.displayPaths[7],
-				args.displayLengths[7], args.displayPaths[8], args.displayLengths[8]);
+				At(args.displayPaths, 0), At(args.displayLengths, 0), At(args.displayPaths, 1),
+				At(args.displayLengths, 1), At(args.displayPaths, 2), At(args.displayLengths, 2),
+				At(args.displayPaths, 3), At(args.displayLengths, 3), At(args.displayPaths, 4),
+				At(args.displayLengths, 4), At(args.displayPaths, 5), At(args.displayLengths, 5),
+				At(args.displayPaths, 6), At(args.displayLengths, 6), At(args.displayPaths, 7),
+				At(args.displayLengths, 7), At(args.displayPaths, 8), At(args.displayLengths, 8));
 
 			// Whatever arrays the constructor set are replaced with Il2Cpp arrays made from the
 			// whole managed arrays. The model's fields need Il2CppReferenceArray and
