@@ -256,27 +256,27 @@ public static class CreateCreateLightningEffectModelExt
     public class Args : ModelArgs<CreateLightningEffectModel>
     {
         public float lifeSpan { get; set; } = 0;
-        public PrefabReference[] displayPaths { get; set; } = new PrefabReference[9];
-        public float[] displayLengths { get; set; } = new float[9];
+        public PrefabReference[] displayPaths { get; set; } = null;
+        public float[] displayLengths { get; set; } = null;
         public int collisionPass { get; set; } = 0;
+        private static T At<T>(T[] array, int index) =>
+            array != null && index < array.Length ? array[index] : default(T);
         public static implicit operator CreateLightningEffectModel(Args args)
         {
             // All nine slots of displayPaths and displayLengths are read by index before any null
-            // check, so both arrays must hold at least nine entries; they default to nine empty
-            // slots. A null array throws here, and a shorter array throws an index error.
+            // check; a null array or a missing entry is passed as the default value.
             var model = new CreateLightningEffectModel(args.name, args.lifeSpan,
-                args.displayPaths[0], args.displayLengths[0],
-                args.displayPaths[1], args.displayLengths[1],
-                args.displayPaths[2], args.displayLengths[2],
-                args.displayPaths[3], args.displayLengths[3],
-                args.displayPaths[4], args.displayLengths[4],
-                args.displayPaths[5], args.displayLengths[5],
-                args.displayPaths[6], args.displayLengths[6],
-                args.displayPaths[7], args.displayLengths[7],
-                args.displayPaths[8], args.displayLengths[8]);
+                At(args.displayPaths, 0), At(args.displayLengths, 0),
+                At(args.displayPaths, 1), At(args.displayLengths, 1),
+                At(args.displayPaths, 2), At(args.displayLengths, 2),
+                At(args.displayPaths, 3), At(args.displayLengths, 3),
+                At(args.displayPaths, 4), At(args.displayLengths, 4),
+                At(args.displayPaths, 5), At(args.displayLengths, 5),
+                At(args.displayPaths, 6), At(args.displayLengths, 6),
+                At(args.displayPaths, 7), At(args.displayLengths, 7),
+                At(args.displayPaths, 8), At(args.displayLengths, 8));
             // The arrays are assigned whole after construction, so entries past the ninth reach
-            // the model even though the constructor only took the first nine. This check can never
-            // be false, because a null array would already have thrown above.
+            // the model even though the constructor only took the first nine.
             if (args.displayPaths != null)
                 model.displayPaths = args.displayPaths;
             if (args.displayLengths != null)

@@ -29,6 +29,10 @@ public class ModelBuilderTests
         var splitter = CreateSplitterModelExt.Create(new() { paths = ["Red", "Blue"] });
         Assert.Equal(["Red", "Blue"], splitter.paths);
 
+        // the lightning builder takes fewer than its constructor's nine display slots
+        var lightning = CreateCreateLightningEffectModelExt.Create(new() { displayLengths = [1f, 2f] });
+        Assert.Equal((2f, 0f), (lightning.displayLength1, lightning.displayLength2));
+
         // TowerModel's OnCreate refreshes the target providers from the target types
         TargetType first = new(), strong = new();
         var tower = CreateTowerModelExt.Create(new() { baseId = "DartMonkey", targetTypes = [first, strong] });
