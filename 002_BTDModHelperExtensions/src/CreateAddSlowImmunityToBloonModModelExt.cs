@@ -26,10 +26,10 @@ public static class CreateAddSlowImmunityToBloonModModelExt
     {
         public static implicit operator AddSlowImmunityToBloonModModel(Args args)
         {
-            var a = new AddSlowImmunityToBloonModModel(args.name, args.targets, args.excludeMoabs);
+            var model = new AddSlowImmunityToBloonModModel(args.name, args.targets, args.excludeMoabs);
 
-            args.OnCreate(a);
-            return a;
+            args.OnCreate(model);
+            return model;
         }
     
         public string targets { get; set; } = "";

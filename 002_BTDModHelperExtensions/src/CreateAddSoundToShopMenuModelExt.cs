@@ -25,10 +25,10 @@ public static class CreateAddSoundToShopMenuModelExt
     {
         public static implicit operator AddSoundToShopMenuModel(Args args)
         {
-            var a = new AddSoundToShopMenuModel(args.name, args.openShopSound, args.heroVoiceSound1, args.heroVoiceSound2);
+            var model = new AddSoundToShopMenuModel(args.name, args.openShopSound, args.heroVoiceSound1, args.heroVoiceSound2);
 
-            args.OnCreate(a);
-            return a;
+            args.OnCreate(model);
+            return model;
         }
     
         /// <summary>

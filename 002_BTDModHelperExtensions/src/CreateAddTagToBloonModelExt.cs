@@ -24,26 +24,26 @@ public static class CreateAddTagToBloonModelExt
     {
         public static implicit operator AddTagToBloonModel(Args args)
         {
-            var a = new AddTagToBloonModel(args.name, args.bloonTag, args.lifespan, args.mutationId, args.layers, args.isUnique, args.overlayType, args._mutator);
+            var model = new AddTagToBloonModel(args.name, args.bloonTag, args.lifespan, args.mutationId, args.layers, args.isUnique, args.overlayType, args._mutator);
             // Zero here means "not set", so an explicitly chosen zero leaves the constructor's
             // value in place.
             if (args.lifespanFrames != 0)
             {
-                a.lifespanFrames = args.lifespanFrames;
+                model.lifespanFrames = args.lifespanFrames;
             }
             // Lifespan is a separate Args property from the lifespan passed to the constructor,
             // and it is written afterwards, so a nonzero Lifespan is the last value stored.
             if (args.Lifespan != 0)
             {
-                a.Lifespan = args.Lifespan;
+                model.Lifespan = args.Lifespan;
             }
             if (args.collisionPass != 0)
             {
-                a.collisionPass = args.collisionPass;
+                model.collisionPass = args.collisionPass;
             }
 
-            args.OnCreate(a);
-            return a;
+            args.OnCreate(model);
+            return model;
         }
     
         public string bloonTag { get; set; } = "";

@@ -23,23 +23,23 @@ public static class CreateAddToScrapperModelExt
     {
         public static implicit operator AddToScrapperModel(Args args)
         {
-            var a = new AddToScrapperModel(args.name, args.ignoreTags, args.isScrapMode, args.scrapPerLayer, args.giveScrapOnDamage);
+            var model = new AddToScrapperModel(args.name, args.ignoreTags, args.isScrapMode, args.scrapPerLayer, args.giveScrapOnDamage);
             // The cast turns the managed string[] into the Il2CppStringArray that the model field
             // holds. When ignoreTagsArray stays null, the model keeps whatever the constructor
             // gave it.
             if (args.ignoreTagsArray != null)
             {
-                a.ignoreTagsArray = (Il2CppStringArray)args.ignoreTagsArray;
+                model.ignoreTagsArray = (Il2CppStringArray)args.ignoreTagsArray;
             }
             // Zero is the unset marker, so a collisionPass of 0 cannot be forced onto the model
             // here.
             if (args.collisionPass != 0)
             {
-                a.collisionPass = args.collisionPass;
+                model.collisionPass = args.collisionPass;
             }
 
-            args.OnCreate(a);
-            return a;
+            args.OnCreate(model);
+            return model;
         }
     
         public string ignoreTags { get; set; } = "";

@@ -25,28 +25,28 @@ public static class CreateAddTowerBehaviorSimBehaviorModelExt
     {
         public static implicit operator AddTowerBehaviorSimBehaviorModel(Args args)
         {
-            var a = new AddTowerBehaviorSimBehaviorModel(args.name, args.addOnlyIfScriptsExists, args.dontAddIfScriptsExists, args.replaceScriptNames, args.replaceScriptIds, args.towerTypes, args.inverseTowerTypes, args.towerSets, args.inverseSets, args.tiers, args.tiersMustBeEqual, args.inverseTiers, args.ignoreSubTowers, args.ignorePowerTowers, args.modelNameToAddTo, args.isAbilityBehavior, args.hasSaveData);
+            var model = new AddTowerBehaviorSimBehaviorModel(args.name, args.addOnlyIfScriptsExists, args.dontAddIfScriptsExists, args.replaceScriptNames, args.replaceScriptIds, args.towerTypes, args.inverseTowerTypes, args.towerSets, args.inverseSets, args.tiers, args.tiersMustBeEqual, args.inverseTiers, args.ignoreSubTowers, args.ignorePowerTowers, args.modelNameToAddTo, args.isAbilityBehavior, args.hasSaveData);
             // behaviorModels is not a constructor argument, so it reaches the model only through
             // this assignment. If left null, the model keeps the constructor's value.
             if (args.behaviorModels != null)
             {
-                a.behaviorModels = args.behaviorModels;
+                model.behaviorModels = args.behaviorModels;
             }
             // Because the default is an empty string, this check passes, so modelName is written
             // as "" unless the caller sets it to null.
             if (args.modelName != null)
             {
-                a.modelName = args.modelName;
+                model.modelName = args.modelName;
             }
             // towerSet is a single enum value kept apart from the towerSets array. Its zero value
             // counts as unset and is never written.
             if (args.towerSet != 0)
             {
-                a.towerSet = args.towerSet;
+                model.towerSet = args.towerSet;
             }
 
-            args.OnCreate(a);
-            return a;
+            args.OnCreate(model);
+            return model;
         }
     
         public Il2CppReferenceArray<TowerBehaviorModel> behaviorModels { get; set; } = null;

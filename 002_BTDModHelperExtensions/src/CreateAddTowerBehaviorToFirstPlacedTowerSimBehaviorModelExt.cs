@@ -28,26 +28,26 @@ public static class CreateAddTowerBehaviorToFirstPlacedTowerSimBehaviorModelExt
             // The argument order must match the constructor's parameter list exactly. Several
             // neighbouring parameters share a type (string arrays, bools), so a swap would still
             // compile.
-            var a = new AddTowerBehaviorToFirstPlacedTowerSimBehaviorModel(args.name, args.addOnlyIfScriptsExists, args.dontAddIfScriptsExists, args.replaceScriptNames, args.replaceScriptIds, args.towerTypes, args.inverseTowerTypes, args.towerSets, args.inverseSets, args.tiers, args.tiersMustBeEqual, args.inverseTiers, args.ignoreSubTowers, args.ignorePowerTowers, args.modelNameToAddTo, args.isAbilityBehavior, args.hasSaveData, args.perPlayer);
+            var model = new AddTowerBehaviorToFirstPlacedTowerSimBehaviorModel(args.name, args.addOnlyIfScriptsExists, args.dontAddIfScriptsExists, args.replaceScriptNames, args.replaceScriptIds, args.towerTypes, args.inverseTowerTypes, args.towerSets, args.inverseSets, args.tiers, args.tiersMustBeEqual, args.inverseTiers, args.ignoreSubTowers, args.ignorePowerTowers, args.modelNameToAddTo, args.isAbilityBehavior, args.hasSaveData, args.perPlayer);
             if (args.behaviorModels != null)
             {
-                a.behaviorModels = args.behaviorModels;
+                model.behaviorModels = args.behaviorModels;
             }
             // The default is "" rather than null, so this branch runs unless modelName is set to
             // null, and an unset modelName writes an empty string.
             if (args.modelName != null)
             {
-                a.modelName = args.modelName;
+                model.modelName = args.modelName;
             }
             // Zero counts as unset for the towerSet enum, so that value cannot be applied through
             // this helper.
             if (args.towerSet != 0)
             {
-                a.towerSet = args.towerSet;
+                model.towerSet = args.towerSet;
             }
 
-            args.OnCreate(a);
-            return a;
+            args.OnCreate(model);
+            return model;
         }
     
         /// <summary>

@@ -26,22 +26,22 @@ public static class CreateAddTowerBehaviorsPerkModModelExt
         {
             // The filters go in as managed string[], TowerSet[] and int[], and their null defaults
             // reach the constructor unchanged.
-            var a = new AddTowerBehaviorsPerkModModel(args.name, args.addOnlyIfScriptsExists, args.dontAddIfScriptsExists, args.replaceScriptNames, args.replaceScriptIds, args.towerTypes, args.inverseTowerTypes, args.towerSets, args.inverseSets, args.tiers, args.tiersMustBeEqual, args.inverseTiers, args.ignoreSubTowers, args.ignorePowerTowers, args.modelNameToAddTo);
+            var model = new AddTowerBehaviorsPerkModModel(args.name, args.addOnlyIfScriptsExists, args.dontAddIfScriptsExists, args.replaceScriptNames, args.replaceScriptIds, args.towerTypes, args.inverseTowerTypes, args.towerSets, args.inverseSets, args.tiers, args.tiersMustBeEqual, args.inverseTiers, args.ignoreSubTowers, args.ignorePowerTowers, args.modelNameToAddTo);
             // behaviorModels holds tower behaviours and is set only here, after construction. A
             // null value leaves the constructor's value.
             if (args.behaviorModels != null)
             {
-                a.behaviorModels = args.behaviorModels;
+                model.behaviorModels = args.behaviorModels;
             }
             // Only a nonzero towerSet is written, so the enum's zero value stays whatever the
             // constructor produced.
             if (args.towerSet != 0)
             {
-                a.towerSet = args.towerSet;
+                model.towerSet = args.towerSet;
             }
 
-            args.OnCreate(a);
-            return a;
+            args.OnCreate(model);
+            return model;
         }
     
         public Il2CppReferenceArray<TowerBehaviorModel> behaviorModels { get; set; } = null;

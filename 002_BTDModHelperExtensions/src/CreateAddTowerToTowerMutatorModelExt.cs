@@ -25,16 +25,16 @@ public static class CreateAddTowerToTowerMutatorModelExt
         {
             // conditionalId holds a ConditionalModel, not an id string, and defaults to null like
             // towerModel. Both are passed to the constructor unchecked.
-            var a = new AddTowerToTowerMutatorModel(args.name, args.conditionalId, args.mutationId, args.towerModel, args.lifespan);
+            var model = new AddTowerToTowerMutatorModel(args.name, args.conditionalId, args.mutationId, args.towerModel, args.lifespan);
             // lifespanFrames is set after the constructor has taken lifespan, so a nonzero frame
             // count is written over whatever the constructor stored for it. Zero leaves it alone.
             if (args.lifespanFrames != 0)
             {
-                a.lifespanFrames = args.lifespanFrames;
+                model.lifespanFrames = args.lifespanFrames;
             }
 
-            args.OnCreate(a);
-            return a;
+            args.OnCreate(model);
+            return model;
         }
     
         public TowerModel towerModel { get; set; } = null;

@@ -26,21 +26,21 @@ public static class CreateAddWeaponBehaviorsPerkModModelExt
         {
             // Fifteen arguments go in by position, so their order must follow the constructor's.
             // Several adjacent ones share a type, so a swap would still compile.
-            var a = new AddWeaponBehaviorsPerkModModel(args.name, args.addOnlyIfScriptsExists, args.dontAddIfScriptsExists, args.replaceScriptNames, args.replaceScriptIds, args.towerTypes, args.inverseTowerTypes, args.towerSets, args.inverseSets, args.tiers, args.tiersMustBeEqual, args.inverseTiers, args.ignoreSubTowers, args.ignorePowerTowers, args.modelNameToAddTo);
+            var model = new AddWeaponBehaviorsPerkModModel(args.name, args.addOnlyIfScriptsExists, args.dontAddIfScriptsExists, args.replaceScriptNames, args.replaceScriptIds, args.towerTypes, args.inverseTowerTypes, args.towerSets, args.inverseSets, args.tiers, args.tiersMustBeEqual, args.inverseTiers, args.ignoreSubTowers, args.ignorePowerTowers, args.modelNameToAddTo);
             // A null behaviorModels leaves the model's list as the constructor made it. A set
             // array replaces that list as a whole rather than being merged into it.
             if (args.behaviorModels != null)
             {
-                a.behaviorModels = args.behaviorModels;
+                model.behaviorModels = args.behaviorModels;
             }
             // The zero value of TowerSet doubles as "unset" and is never written here.
             if (args.towerSet != 0)
             {
-                a.towerSet = args.towerSet;
+                model.towerSet = args.towerSet;
             }
 
-            args.OnCreate(a);
-            return a;
+            args.OnCreate(model);
+            return model;
         }
     
         public Il2CppReferenceArray<WeaponBehaviorModel> behaviorModels { get; set; } = null;

@@ -26,20 +26,20 @@ public static class CreateAddbehaviorToWeaponModelExt
         {
             // behaviors is a managed WeaponBehaviorModel[] that defaults to null, and that null
             // reaches the constructor unchanged.
-            var a = new AddbehaviorToWeaponModel(args.name, args.mutationId, args.lifespan, args.behaviors);
+            var model = new AddbehaviorToWeaponModel(args.name, args.mutationId, args.lifespan, args.behaviors);
             // Both follow-up writes treat zero as unset: for example, a lifespanFrames of 30 is
             // copied, while a lifespanFrames of 0 leaves the constructor's value.
             if (args.lifespanFrames != 0)
             {
-                a.lifespanFrames = args.lifespanFrames;
+                model.lifespanFrames = args.lifespanFrames;
             }
             if (args.collisionPass != 0)
             {
-                a.collisionPass = args.collisionPass;
+                model.collisionPass = args.collisionPass;
             }
 
-            args.OnCreate(a);
-            return a;
+            args.OnCreate(model);
+            return model;
         }
     
         public string mutationId { get; set; } = "";

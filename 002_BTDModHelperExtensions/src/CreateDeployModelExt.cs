@@ -33,9 +33,9 @@ public static class CreateDeployModelExt
         /// </summary>
         public static implicit operator DeployModel(Args args)
         {
-            var modHelperData = new DeployModel(args.name, args.activateSound, args.dropOffSound, args.helperMessage);
-            args.OnCreate(modHelperData);
-            return modHelperData;
+            var model = new DeployModel(args.name, args.activateSound, args.dropOffSound, args.helperMessage);
+            args.OnCreate(model);
+            return model;
         }
     }
 }

@@ -26,9 +26,9 @@ public static class CreateDesperadoMarkModelExt
         /// </summary>
         public static implicit operator DesperadoMarkModel(Args args)
         {
-            var modHelperData = new DesperadoMarkModel(args.name, args.tower, args.desperadoDamageMultiplier);
-            args.OnCreate(modHelperData);
-            return modHelperData;
+            var model = new DesperadoMarkModel(args.name, args.tower, args.desperadoDamageMultiplier);
+            args.OnCreate(model);
+            return model;
         }
     }
 }

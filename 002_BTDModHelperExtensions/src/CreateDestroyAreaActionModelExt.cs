@@ -25,12 +25,12 @@ public static class CreateDestroyAreaActionModelExt
 
         public static implicit operator DestroyAreaActionModel(Args args)
         {
-            var modHelperData = new DestroyAreaActionModel(args.name, args.areaName);
+            var model = new DestroyAreaActionModel(args.name, args.areaName);
             // The default empty string is not null, so saveId is written unless the caller sets it
             // to null. In that case the model keeps whatever value the constructor gave it.
-            if (args.saveId != null) modHelperData.saveId = args.saveId;
-            args.OnCreate(modHelperData);
-            return modHelperData;
+            if (args.saveId != null) model.saveId = args.saveId;
+            args.OnCreate(model);
+            return model;
         }
     }
 }

@@ -27,12 +27,12 @@ public static class CreateDestroyAreasActionModelExt
         {
             // The managed string array passes through the explicit conversion to Il2CppStringArray
             // because the constructor takes the interop array type.
-            var modHelperData = new DestroyAreasActionModel(args.name, (Il2CppStringArray)args.areaNames);
+            var model = new DestroyAreasActionModel(args.name, (Il2CppStringArray)args.areaNames);
             // Assigned after construction and skipped only when saveId is set to null, the same
             // rule as the single-area factory.
-            if (args.saveId != null) modHelperData.saveId = args.saveId;
-            args.OnCreate(modHelperData);
-            return modHelperData;
+            if (args.saveId != null) model.saveId = args.saveId;
+            args.OnCreate(model);
+            return model;
         }
     }
 }

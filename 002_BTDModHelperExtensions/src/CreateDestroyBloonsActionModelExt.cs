@@ -42,13 +42,13 @@ public static class CreateDestroyBloonsActionModelExt
         {
             // The arguments follow the property order. With the defaults, range is 0, every filter
             // flag is false and bloonIds is null.
-            var modHelperData = new DestroyBloonsActionModel(args.name, args.range, (Il2CppStringArray)args.bloonIds, args.camoOnly, args.regrowOnly, args.fortifiedOnly, args.moabOnly, args.inverseChecks);
+            var model = new DestroyBloonsActionModel(args.name, args.range, (Il2CppStringArray)args.bloonIds, args.camoOnly, args.regrowOnly, args.fortifiedOnly, args.moabOnly, args.inverseChecks);
             // Zero counts as unset. Asking for index 0 leaves the constructor's value in place.
             // Index 2, for example, is written after construction and before OnCreate sees the
             // model.
-            if (args.entityEventIndex != 0) modHelperData.entityEventIndex = args.entityEventIndex;
-            args.OnCreate(modHelperData);
-            return modHelperData;
+            if (args.entityEventIndex != 0) model.entityEventIndex = args.entityEventIndex;
+            args.OnCreate(model);
+            return model;
         }
     }
 }

@@ -25,9 +25,9 @@ public static class CreateDestroyChildTowersOnUpgradeModelExt
         {
             // A new model is made on every conversion. OnCreate runs after the constructor, so it
             // sees the towerId already applied.
-            var modHelperData = new DestroyChildTowersOnUpgradeModel(args.name, args.towerId);
-            args.OnCreate(modHelperData);
-            return modHelperData;
+            var model = new DestroyChildTowersOnUpgradeModel(args.name, args.towerId);
+            args.OnCreate(model);
+            return model;
         }
     }
 }

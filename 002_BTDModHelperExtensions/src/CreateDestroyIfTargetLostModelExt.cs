@@ -24,12 +24,12 @@ public static class CreateDestroyIfTargetLostModelExt
 
         public static implicit operator DestroyIfTargetLostModel(Args args)
         {
-            var modHelperData = new DestroyIfTargetLostModel(args.name);
+            var model = new DestroyIfTargetLostModel(args.name);
             // A value of 0 leaves the constructor's collisionPass in place, so this path cannot
             // force 0. A value of 1, for example, is written before OnCreate runs.
-            if (args.collisionPass != 0) modHelperData.collisionPass = args.collisionPass;
-            args.OnCreate(modHelperData);
-            return modHelperData;
+            if (args.collisionPass != 0) model.collisionPass = args.collisionPass;
+            args.OnCreate(model);
+            return model;
         }
     }
 }

@@ -26,9 +26,9 @@ public static class CreateDestroyOnAbilityEndModelExt
         {
             // Each conversion makes a new model. OnCreate follows the constructor, so it sees the
             // ability already set.
-            var modHelperData = new DestroyOnAbilityEndModel(args.name, args.ability);
-            args.OnCreate(modHelperData);
-            return modHelperData;
+            var model = new DestroyOnAbilityEndModel(args.name, args.ability);
+            args.OnCreate(model);
+            return model;
         }
     }
 }

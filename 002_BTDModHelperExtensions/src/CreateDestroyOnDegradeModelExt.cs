@@ -21,9 +21,9 @@ public static class CreateDestroyOnDegradeModelExt
         /// </summary>
         public static implicit operator DestroyOnDegradeModel(Args args)
         {
-            var modHelperData = new DestroyOnDegradeModel(args.name);
-            args.OnCreate(modHelperData);
-            return modHelperData;
+            var model = new DestroyOnDegradeModel(args.name);
+            args.OnCreate(model);
+            return model;
         }
     }
 }

@@ -24,12 +24,12 @@ public static class CreateDestroyProjectileIfModelChangedModelExt
 
         public static implicit operator DestroyProjectileIfModelChangedModel(Args args)
         {
-            var modHelperData = new DestroyProjectileIfModelChangedModel(args.name);
+            var model = new DestroyProjectileIfModelChangedModel(args.name);
             // Zero is treated as unset, so 0 keeps the constructor's collisionPass. A value of 3,
             // for example, replaces it before OnCreate runs and sees the model.
-            if (args.collisionPass != 0) modHelperData.collisionPass = args.collisionPass;
-            args.OnCreate(modHelperData);
-            return modHelperData;
+            if (args.collisionPass != 0) model.collisionPass = args.collisionPass;
+            args.OnCreate(model);
+            return model;
         }
     }
 }

@@ -24,12 +24,12 @@ public static class CreateDestroyProjectileIfTowerDestroyedModelExt
 
         public static implicit operator DestroyProjectileIfTowerDestroyedModel(Args args)
         {
-            var modHelperData = new DestroyProjectileIfTowerDestroyedModel(args.name);
+            var model = new DestroyProjectileIfTowerDestroyedModel(args.name);
             // Zero cannot be forced here: 0 keeps the constructor's value. A nonzero value such as
             // 2 is written first, and OnCreate then sees the updated model.
-            if (args.collisionPass != 0) modHelperData.collisionPass = args.collisionPass;
-            args.OnCreate(modHelperData);
-            return modHelperData;
+            if (args.collisionPass != 0) model.collisionPass = args.collisionPass;
+            args.OnCreate(model);
+            return model;
         }
     }
 }

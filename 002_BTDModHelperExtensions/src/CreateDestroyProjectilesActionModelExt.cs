@@ -26,12 +26,12 @@ public static class CreateDestroyProjectilesActionModelExt
 
         public static implicit operator DestroyProjectilesActionModel(Args args)
         {
-            var modHelperData = new DestroyProjectilesActionModel(args.name, args.range);
+            var model = new DestroyProjectilesActionModel(args.name, args.range);
             // With the default of 0, the constructor's index stays in place. A caller passing 1,
             // for example, has it written before OnCreate runs.
-            if (args.entityEventIndex != 0) modHelperData.entityEventIndex = args.entityEventIndex;
-            args.OnCreate(modHelperData);
-            return modHelperData;
+            if (args.entityEventIndex != 0) model.entityEventIndex = args.entityEventIndex;
+            args.OnCreate(model);
+            return model;
         }
     }
 }

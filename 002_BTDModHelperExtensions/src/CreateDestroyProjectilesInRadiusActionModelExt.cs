@@ -35,9 +35,9 @@ public static class CreateDestroyProjectilesInRadiusActionModelExt
         {
             // actionId is declared last but is passed second, right after the name. The other
             // arguments follow the property order.
-            var modHelperData = new DestroyProjectilesInRadiusActionModel(args.name, args.actionId, args.radius, args.destroyedItemEffect, args.destroyedItemEffectTime, args.ignorePowerProjectiles);
-            args.OnCreate(modHelperData);
-            return modHelperData;
+            var model = new DestroyProjectilesInRadiusActionModel(args.name, args.actionId, args.radius, args.destroyedItemEffect, args.destroyedItemEffectTime, args.ignorePowerProjectiles);
+            args.OnCreate(model);
+            return model;
         }
     }
 }

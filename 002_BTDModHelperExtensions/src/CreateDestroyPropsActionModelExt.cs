@@ -26,12 +26,12 @@ public static class CreateDestroyPropsActionModelExt
 
         public static implicit operator DestroyPropsActionModel(Args args)
         {
-            var modHelperData = new DestroyPropsActionModel(args.name, args.range);
+            var model = new DestroyPropsActionModel(args.name, args.range);
             // Zero keeps the constructor's index. A value of 4, for example, is written before
             // OnCreate runs.
-            if (args.entityEventIndex != 0) modHelperData.entityEventIndex = args.entityEventIndex;
-            args.OnCreate(modHelperData);
-            return modHelperData;
+            if (args.entityEventIndex != 0) model.entityEventIndex = args.entityEventIndex;
+            args.OnCreate(model);
+            return model;
         }
     }
 }

@@ -23,9 +23,9 @@ public static class CreateDestroySelfActionModelExt
         {
             // The constructor takes actionId before destroyDelay, which is the reverse of the
             // property order. With the defaults, the delay is 0 and the id is an empty string.
-            var modHelperData = new DestroySelfActionModel(args.name, args.actionId, args.destroyDelay);
-            args.OnCreate(modHelperData);
-            return modHelperData;
+            var model = new DestroySelfActionModel(args.name, args.actionId, args.destroyDelay);
+            args.OnCreate(model);
+            return model;
         }
     }
 }

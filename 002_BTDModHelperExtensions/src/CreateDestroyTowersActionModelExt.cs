@@ -35,12 +35,12 @@ public static class CreateDestroyTowersActionModelExt
         {
             // The arguments follow the property order. Only entityEventIndex is left out of the
             // constructor.
-            var modHelperData = new DestroyTowersActionModel(args.name, args.range, args.towerId, args.triggerEffect, args.effectOnTrigger);
+            var model = new DestroyTowersActionModel(args.name, args.range, args.towerId, args.triggerEffect, args.effectOnTrigger);
             // Zero counts as unset, so 0 keeps the constructor's index. A value of 2, for example,
             // is written after construction and before OnCreate runs.
-            if (args.entityEventIndex != 0) modHelperData.entityEventIndex = args.entityEventIndex;
-            args.OnCreate(modHelperData);
-            return modHelperData;
+            if (args.entityEventIndex != 0) model.entityEventIndex = args.entityEventIndex;
+            args.OnCreate(model);
+            return model;
         }
     }
 }

@@ -40,12 +40,12 @@ public static class CreateDestroyWhenCollidingWithModelExt
         {
             // The arguments follow the property order. Only collisionPass is left for after
             // construction.
-            var modHelperData = new DestroyWhenCollidingWithModel(args.name, args.collisionCount, args.subProjectile, args.projectileEmission, args.effect);
+            var model = new DestroyWhenCollidingWithModel(args.name, args.collisionCount, args.subProjectile, args.projectileEmission, args.effect);
             // Only a nonzero collisionPass is written, so 0 keeps the constructor's value. A value
             // of 1, for example, is set before OnCreate sees the model.
-            if (args.collisionPass != 0) modHelperData.collisionPass = args.collisionPass;
-            args.OnCreate(modHelperData);
-            return modHelperData;
+            if (args.collisionPass != 0) model.collisionPass = args.collisionPass;
+            args.OnCreate(model);
+            return model;
         }
     }
 }

@@ -26,12 +26,12 @@ public static class CreateDestroyWhenHitImmuneModelExt
 
         public static implicit operator DestroyWhenHitImmuneModel(Args args)
         {
-            var modHelperData = new DestroyWhenHitImmuneModel(args.name, args.getsDestroyed);
+            var model = new DestroyWhenHitImmuneModel(args.name, args.getsDestroyed);
             // Zero cannot be forced here: 0 keeps the constructor's value. A value of 2, for
             // example, is written first, so OnCreate sees it.
-            if (args.collisionPass != 0) modHelperData.collisionPass = args.collisionPass;
-            args.OnCreate(modHelperData);
-            return modHelperData;
+            if (args.collisionPass != 0) model.collisionPass = args.collisionPass;
+            args.OnCreate(model);
+            return model;
         }
     }
 }

@@ -33,13 +33,13 @@ public static class CreateDetectCamoOnAbilityModelExt
             // Only lifespan and mutatorId reach the constructor. With lifespan 2 and the other two
             // left at 0, for example, the model keeps the values that come from the constructor
             // alone.
-            var modHelperData = new DetectCamoOnAbilityModel(args.name, args.lifespan, args.mutatorId);
+            var model = new DetectCamoOnAbilityModel(args.name, args.lifespan, args.mutatorId);
             // The two optional writes run in this order, lifespanFrames first and then Lifespan. A
             // nonzero Lifespan is therefore the last value written before OnCreate runs.
-            if (args.lifespanFrames != 0) modHelperData.lifespanFrames = args.lifespanFrames;
-            if (args.Lifespan != 0) modHelperData.Lifespan = args.Lifespan;
-            args.OnCreate(modHelperData);
-            return modHelperData;
+            if (args.lifespanFrames != 0) model.lifespanFrames = args.lifespanFrames;
+            if (args.Lifespan != 0) model.Lifespan = args.Lifespan;
+            args.OnCreate(model);
+            return model;
         }
     }
 }
